@@ -19,7 +19,7 @@ public class MyEditorTests
         string html = Render();
         Assert.Contains("Version 1.8.0", html);
         Assert.DoesNotContain("<font", html);
-        YahooWeather.licenseInfo = "Licensed to Example Ltd";
-        Assert.Contains("<font color=green>Licensed to Example Ltd</font>", Render());
+        YahooWeather.licenseInfo = "Example Ltd";
+        Assert.Contains("<font color=green>Example Ltd</font>", Render());
     }
 }
